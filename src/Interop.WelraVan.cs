@@ -159,6 +159,24 @@ namespace WelraVan
         }
     }
 
+    /// <summary>
+    /// Imported event interface of __xnDialogs. The runtime joins a COM object's events to
+    /// __xnDialogs_EventProvider through ComEventInterface.
+    /// </summary>
+    [ComEventInterface(typeof(__xnDialogs), typeof(__xnDialogs_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __xnDialogs_Event
+    {
+        event __xnDialogs_WMCommandEventHandler WMCommand;
+        event __xnDialogs_InitDialogEventHandler InitDialog;
+        event __xnDialogs_FileChangeEventHandler FileChange;
+        event __xnDialogs_FolderChangeEventHandler FolderChange;
+        event __xnDialogs_DialogOKEventHandler DialogOK;
+        event __xnDialogs_TypeChangeEventHandler TypeChange;
+        event __xnDialogs_DialogCloseEventHandler DialogClose;
+    }
+
     internal sealed partial class __xnDialogs_EventProvider : __xnDialogs_Event, IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -662,6 +680,17 @@ namespace WelraVan
         }
     }
 
+    /// <summary>
+    /// Imported event interface of __xnTimer, joined to __xnTimer_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(__xnTimer), typeof(__xnTimer_EventProvider))]
+    [ComVisible(false)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    public interface __xnTimer_Event
+    {
+        event __xnTimer_OnTimerEventHandler OnTimer;
+    }
+
     internal sealed partial class __xnTimer_EventProvider : __xnTimer_Event, IDisposable
     {
         private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -866,5 +895,14 @@ namespace WelraVan
         efCrLf = 0,
         efLf = 1,
         efNoFolding = 2
+    }
+
+    /// <summary>
+    /// Win32 GetSystemMetrics indexes; only the members in use are declared.
+    /// </summary>
+    public enum xn_eSystemMetrics
+    {
+        SM_CXSCREEN = 0,
+        SM_CYSCREEN = 1
     }
 }
