@@ -1,5 +1,3 @@
-using System;
-
 namespace WelraVan
 {
     internal sealed partial class __xnDialogs_EventProvider

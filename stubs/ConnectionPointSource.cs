@@ -27,7 +27,6 @@ namespace WelraVan
         private static readonly List<Delegate> s_delegates = new List<Delegate>();
 
         private readonly Guid m_sourceIid;
-        private readonly IntPtr m_container;
         private readonly IntPtr m_connectionPoint;
         private readonly SortedDictionary<int, object> m_sinks = new SortedDictionary<int, object>();
         private int m_nextCookie;
@@ -43,7 +42,7 @@ namespace WelraVan
         {
             m_sourceIid = sourceIid;
             SelfFn notImpl = self => E_NOTIMPL;
-            m_container = MakeObject(
+            IntPtr container = MakeObject(
                 (QueryInterfaceFn)((IntPtr self, ref Guid iid, out IntPtr ppv) => QueryInterface(self, iid, typeof(IConnectionPointContainer), out ppv)),
                 (SelfFn)(self => 1),
                 (SelfFn)(self => 1),
@@ -58,7 +57,7 @@ namespace WelraVan
                 (AdviseFn)Advise,
                 (UnadviseFn)Unadvise,
                 notImpl);
-            Object = Marshal.GetObjectForIUnknown(m_container);
+            Object = Marshal.GetObjectForIUnknown(container);
         }
 
         /// <summary>Raises an event: calls each advised sink, in cookie order, through the source interface.</summary>
