@@ -194,14 +194,11 @@ namespace WelraVan
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-            tmp = null;
             // The connection point is looked up by interface ID, so these bytes must stay
             // identical to the ID the component's container reports, or FindConnectionPoint fails
             // and the event cannot be subscribed.
             System.Guid _param1 = new System.Guid(new byte[] { 0xae, 0x92, 0xd3, 0xf0, 0xce, 0x25, 0x15, 0x49, 0xa6, 0x5c, 0x40, 0xd4, 0x28, 0x1f, 0x84, 0x0d });
-            m_ConnectionPointContainer.FindConnectionPoint(ref _param1, out tmp);
-            m_ConnectionPoint = tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref _param1, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -222,12 +219,10 @@ namespace WelraVan
                         Init();
                     }
                     __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                    int pdwCookie = 0;
                     // Advise runs before the helper is recorded or given its delegate. If Advise
                     // throws, nothing is added to the list. A callback that arrives before the
                     // delegate is set reaches a null delegate, which the helper skips.
-                    m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_WMCommandDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -297,9 +292,7 @@ namespace WelraVan
                         Init();
                     }
                     __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                    int pdwCookie = 0;
-                    m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_InitDialogDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -353,9 +346,7 @@ namespace WelraVan
                         Init();
                     }
                     __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                    int pdwCookie = 0;
-                    m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_FileChangeDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -409,9 +400,7 @@ namespace WelraVan
                         Init();
                     }
                     __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                    int pdwCookie = 0;
-                    m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_FolderChangeDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -465,9 +454,7 @@ namespace WelraVan
                         Init();
                     }
                     __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                    int pdwCookie = 0;
-                    m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_DialogOKDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -521,9 +508,7 @@ namespace WelraVan
                         Init();
                     }
                     __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                    int pdwCookie = 0;
-                    m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_TypeChangeDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -577,9 +562,7 @@ namespace WelraVan
                         Init();
                     }
                     __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-                    int pdwCookie = 0;
-                    m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_DialogCloseDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -703,13 +686,10 @@ namespace WelraVan
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-            tmp = null;
             // These bytes select the timer connection point and must match the ID the component
             // exposes. Any difference makes FindConnectionPoint fail.
             System.Guid _param1 = new System.Guid(new byte[] { 0xc7, 0x10, 0x86, 0xd9, 0x8c, 0x70, 0x57, 0x47, 0x8e, 0x7b, 0x0e, 0xe7, 0x12, 0x45, 0x1d, 0xa3 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref _param1, out tmp);
-            m_ConnectionPoint = tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref _param1, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -727,11 +707,9 @@ namespace WelraVan
                         Init();
                     }
                     __xnTimer_SinkHelper helper = new __xnTimer_SinkHelper();
-                    int pdwCookie = 0;
                     // The helper is stored only after Advise succeeds, so a failed Advise leaves
                     // no record behind.
-                    m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_OnTimerDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
