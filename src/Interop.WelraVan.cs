@@ -194,11 +194,11 @@ namespace WelraVan
         /// </summary>
         private void Init()
         {
-            // The connection point is looked up by interface ID, so these bytes must stay
-            // identical to the ID the component's container reports, or FindConnectionPoint fails
-            // and the event cannot be subscribed.
-            System.Guid _param1 = new System.Guid(new byte[] { 0xae, 0x92, 0xd3, 0xf0, 0xce, 0x25, 0x15, 0x49, 0xa6, 0x5c, 0x40, 0xd4, 0x28, 0x1f, 0x84, 0x0d });
-            m_ConnectionPointContainer.FindConnectionPoint(ref _param1, out m_ConnectionPoint);
+            // The connection point is looked up by the ID of __xnDialogs, which must be the ID the
+            // component's container reports, or FindConnectionPoint fails and the event cannot be
+            // subscribed.
+            System.Guid riid = typeof(__xnDialogs).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -686,10 +686,10 @@ namespace WelraVan
         /// </summary>
         private void Init()
         {
-            // These bytes select the timer connection point and must match the ID the component
-            // exposes. Any difference makes FindConnectionPoint fail.
-            System.Guid _param1 = new System.Guid(new byte[] { 0xc7, 0x10, 0x86, 0xd9, 0x8c, 0x70, 0x57, 0x47, 0x8e, 0x7b, 0x0e, 0xe7, 0x12, 0x45, 0x1d, 0xa3 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref _param1, out m_ConnectionPoint);
+            // The ID of __xnTimer selects the timer connection point and must match the ID the
+            // component exposes. Any difference makes FindConnectionPoint fail.
+            System.Guid riid = typeof(__xnTimer).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
