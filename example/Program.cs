@@ -1,7 +1,7 @@
 using System;
 using WelraVan;
 
-// Runs the four jobs as a caller of Interop.WelraVan does, against the stand-ins in stubs/.
+// Uses Interop.WelraVan as a caller does, against the stand-ins in stubs/.
 internal static class Program
 {
     private static void Main(string[] args)
